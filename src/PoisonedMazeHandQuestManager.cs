@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Game.Quests
+{
+    public sealed class PoisonedMazeHandQuestManager : MonoBehaviour
+    {
+    }
+}
